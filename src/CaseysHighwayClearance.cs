@@ -1,0 +1,897 @@
+using System.Windows.Forms;
+using GTA;
+using GTA.Native;
+using GTA.Math;
+
+namespace Quaveria
+{
+    public partial class CaseysHighwayClearance : GTA.Script
+    {
+		/// <summary>
+		/// A reference field that stays null until it is assigned.
+		/// </summary>
+		private TaskSequence ProcessTask;
+		
+		/// <summary>
+		/// Both toggles start false, so the add-on begins with the mod and the menu off until code
+		/// sets them.
+		/// </summary>
+		private bool ModOn;
+		private bool MenuOn;
+		
+		/// <summary>
+		/// The Ped and Vehicle fields below are null until spawned or assigned. Code that touches
+		/// them has to cope with a null reference, and with one whose game entity no longer exists.
+		/// </summary>
+		private Ped HQPed;
+		private Ped driver;
+		private Vehicle Tow1;
+		private Vehicle parkVeh1;
+		private Ped driver1;
+		private Ped Dog1;
+		private Ped iratePed1;
+		private Ped iratePed2;
+		
+		private Vehicle Job1;
+		
+		/// <summary>
+		/// A string field starts null, not empty, until text is assigned.
+		/// </summary>
+		private string statusText1;
+		private bool statusTextGxtEntry;
+		
+		/// <summary>
+		/// There are fifty argOne/argTwo pairs, one pair per job number, matching the fifty
+		/// JobNStart positions and JBN flag groups below. Each OutputArgument is its own instance.
+		/// A native call that writes into one overwrites whatever an earlier call left there, so
+		/// two jobs sharing a pair would read each other's results.
+		/// </summary>
+		private OutputArgument argOne1 = new OutputArgument();
+		private OutputArgument argTwo1 = new OutputArgument();
+		private OutputArgument argOne2 = new OutputArgument();
+		private OutputArgument argTwo2 = new OutputArgument();
+		private OutputArgument argOne3 = new OutputArgument();
+		private OutputArgument argTwo3 = new OutputArgument();
+		private OutputArgument argOne4 = new OutputArgument();
+		private OutputArgument argTwo4 = new OutputArgument();
+		private OutputArgument argOne5 = new OutputArgument();
+		private OutputArgument argTwo5 = new OutputArgument();
+		private OutputArgument argOne6 = new OutputArgument();
+		private OutputArgument argTwo6 = new OutputArgument();
+		private OutputArgument argOne7 = new OutputArgument();
+		private OutputArgument argTwo7 = new OutputArgument();
+		private OutputArgument argOne8 = new OutputArgument();
+		private OutputArgument argTwo8 = new OutputArgument();
+		private OutputArgument argOne9 = new OutputArgument();
+		private OutputArgument argTwo9 = new OutputArgument();
+		private OutputArgument argOne10 = new OutputArgument();
+		private OutputArgument argTwo10 = new OutputArgument();
+		private OutputArgument argOne11 = new OutputArgument();
+		private OutputArgument argTwo11 = new OutputArgument();
+		private OutputArgument argOne12 = new OutputArgument();
+		private OutputArgument argTwo12 = new OutputArgument();
+		private OutputArgument argOne13 = new OutputArgument();
+		private OutputArgument argTwo13 = new OutputArgument();
+		private OutputArgument argOne14 = new OutputArgument();
+		private OutputArgument argTwo14 = new OutputArgument();
+		private OutputArgument argOne15 = new OutputArgument();
+		private OutputArgument argTwo15 = new OutputArgument();
+		private OutputArgument argOne16 = new OutputArgument();
+		private OutputArgument argTwo16 = new OutputArgument();
+		private OutputArgument argOne17 = new OutputArgument();
+		private OutputArgument argTwo17 = new OutputArgument();
+		private OutputArgument argOne18 = new OutputArgument();
+		private OutputArgument argTwo18 = new OutputArgument();
+		private OutputArgument argOne19 = new OutputArgument();
+		private OutputArgument argTwo19 = new OutputArgument();
+		private OutputArgument argOne20 = new OutputArgument();
+		private OutputArgument argTwo20 = new OutputArgument();
+		private OutputArgument argOne21 = new OutputArgument();
+		private OutputArgument argTwo21 = new OutputArgument();
+		private OutputArgument argOne22 = new OutputArgument();
+		private OutputArgument argTwo22 = new OutputArgument();
+		private OutputArgument argOne23 = new OutputArgument();
+		private OutputArgument argTwo23 = new OutputArgument();
+		private OutputArgument argOne24 = new OutputArgument();
+		private OutputArgument argTwo24 = new OutputArgument();
+		private OutputArgument argOne25 = new OutputArgument();
+		private OutputArgument argTwo25 = new OutputArgument();
+		private OutputArgument argOne26 = new OutputArgument();
+		private OutputArgument argTwo26 = new OutputArgument();
+		private OutputArgument argOne27 = new OutputArgument();
+		private OutputArgument argTwo27 = new OutputArgument();
+		private OutputArgument argOne28 = new OutputArgument();
+		private OutputArgument argTwo28 = new OutputArgument();
+		private OutputArgument argOne29 = new OutputArgument();
+		private OutputArgument argTwo29 = new OutputArgument();
+		private OutputArgument argOne30 = new OutputArgument();
+		private OutputArgument argTwo30 = new OutputArgument();
+		private OutputArgument argOne31 = new OutputArgument();
+		private OutputArgument argTwo31 = new OutputArgument();
+		private OutputArgument argOne32 = new OutputArgument();
+		private OutputArgument argTwo32 = new OutputArgument();
+		private OutputArgument argOne33 = new OutputArgument();
+		private OutputArgument argTwo33 = new OutputArgument();
+		private OutputArgument argOne34 = new OutputArgument();
+		private OutputArgument argTwo34 = new OutputArgument();
+		private OutputArgument argOne35 = new OutputArgument();
+		private OutputArgument argTwo35 = new OutputArgument();
+		private OutputArgument argOne36 = new OutputArgument();
+		private OutputArgument argTwo36 = new OutputArgument();
+		private OutputArgument argOne37 = new OutputArgument();
+		private OutputArgument argTwo37 = new OutputArgument();
+		private OutputArgument argOne38 = new OutputArgument();
+		private OutputArgument argTwo38 = new OutputArgument();
+		private OutputArgument argOne39 = new OutputArgument();
+		private OutputArgument argTwo39 = new OutputArgument();
+		private OutputArgument argOne40 = new OutputArgument();
+		private OutputArgument argTwo40 = new OutputArgument();
+		private OutputArgument argOne41 = new OutputArgument();
+		private OutputArgument argTwo41 = new OutputArgument();
+		private OutputArgument argOne42 = new OutputArgument();
+		private OutputArgument argTwo42 = new OutputArgument();
+		private OutputArgument argOne43 = new OutputArgument();
+		private OutputArgument argTwo43 = new OutputArgument();
+		private OutputArgument argOne44 = new OutputArgument();
+		private OutputArgument argTwo44 = new OutputArgument();
+		private OutputArgument argOne45 = new OutputArgument();
+		private OutputArgument argTwo45 = new OutputArgument();
+		private OutputArgument argOne46 = new OutputArgument();
+		private OutputArgument argTwo46 = new OutputArgument();
+		private OutputArgument argOne47 = new OutputArgument();
+		private OutputArgument argTwo47 = new OutputArgument();
+		private OutputArgument argOne48 = new OutputArgument();
+		private OutputArgument argTwo48 = new OutputArgument();
+		private OutputArgument argOne49 = new OutputArgument();
+		private OutputArgument argTwo49 = new OutputArgument();
+		private OutputArgument argOne50 = new OutputArgument();
+		private OutputArgument argTwo50 = new OutputArgument();
+		
+		/// <summary>
+		/// Every Vector3 here starts at the origin (0, 0, 0). Code that reads a position before it
+		/// has been assigned will place or test things at the world origin rather than failing.
+		/// </summary>
+		private Vector3 PPos = new Vector3(0, 0, 0);
+		/// <summary>
+		/// This is a Vector2, unlike the Vector3 positions around it, so it carries only two
+		/// components and no height.
+		/// </summary>
+		private Vector2 TruckStartEnd = new Vector2(0, 0);
+		private Vector3 TruckStart = new Vector3(0, 0, 0);
+		private Vector3 DogStart = new Vector3(0, 0, 0);
+		
+		private Vector3 PlayerStart = new Vector3(0, 0, 0);
+		
+		
+		private Vector3 WSPedPos = new Vector3(0, 0, 0);
+		private Vector3 WSDriverStart = new Vector3(0, 0, 0);
+		private Vector3 WSMarker1 = new Vector3(0, 0, 0);
+		private Vector3 WSMarker2 = new Vector3(0, 0, 0);
+		private Vector3 WSProPoint = new Vector3(0, 0, 0);
+		private Vector3 WSMidPoint = new Vector3(0, 0, 0);
+		private Vector3 WSEndPoint = new Vector3(0, 0, 0);
+		
+		
+		private Vector3 privatePed1 = new Vector3(0, 0, 0);
+		private Vector3 privatePed2 = new Vector3(0, 0, 0);
+		private Vector3 privateProPoint = new Vector3(0, 0, 0);
+		private Vector3 privateMidPoint = new Vector3(0, 0, 0);
+		private Vector3 privateEndPoint = new Vector3(0, 0, 0);
+		
+		private Vector3 privatePROP1 = new Vector3(0, 0, 0);
+		private Vector3 privatePROP2 = new Vector3(0, 0, 0);
+		
+		private Vector3 PCone1 = new Vector3(0, 0, 0);
+		private Vector3 PCone2 = new Vector3(0, 0, 0);
+		private Vector3 PCone3 = new Vector3(0, 0, 0);
+		private Vector3 PCone4 = new Vector3(0, 0, 0);
+		
+		
+		
+		private Vector3 CSPed1 = new Vector3(0, 0, 0);
+		private Vector3 CSPed2 = new Vector3(0, 0, 0);
+		private Vector3 CSProPoint = new Vector3(0, 0, 0);
+		private Vector3 CSMidPoint = new Vector3(0, 0, 0);
+		private Vector3 CSEndPoint = new Vector3(0, 0, 0);
+		
+		private Vector3 CSPROP1 = new Vector3(0, 0, 0);
+		private Vector3 CSPROP2 = new Vector3(0, 0, 0);
+		
+		private Vector3 CSCone2 = new Vector3(0, 0, 0);
+		private Vector3 CSCone3 = new Vector3(0, 0, 0);
+		
+		
+		private Vector3 poundPed1 = new Vector3(0, 0, 0);
+		private Vector3 poundPed2 = new Vector3(0, 0, 0);
+		private Vector3 poundProPoint = new Vector3(0, 0, 0);
+		private Vector3 poundMidPoint = new Vector3(0, 0, 0);
+		private Vector3 poundEndPoint = new Vector3(0, 0, 0);
+		
+		private Vector3 poundPROP1 = new Vector3(0, 0, 0);
+		private Vector3 poundPROP2 = new Vector3(0, 0, 0);
+		
+		private Vector3 scrapPed1 = new Vector3(0, 0, 0);
+		private Vector3 scrapPed2 = new Vector3(0, 0, 0);
+		private Vector3 scrapProPoint = new Vector3(0, 0, 0);
+		private Vector3 scrapMidPoint = new Vector3(0, 0, 0);
+		private Vector3 scrapEndPoint = new Vector3(0, 0, 0);
+		
+		private Vector3 ScrapMarker1 = new Vector3(0, 0, 0);
+		private Vector3 ScrapMarker2 = new Vector3(0, 0, 0);
+		
+		private Vector3 SCone1 = new Vector3(0, 0, 0);
+		private Vector3 SCone2 = new Vector3(0, 0, 0);
+		private Vector3 SCone3 = new Vector3(0, 0, 0);
+		private Vector3 SCone4 = new Vector3(0, 0, 0);
+		
+		
+		
+		
+		private Vector3 HQPedPos = new Vector3(0, 0, 0);
+		private Vector3 DriverStart = new Vector3(0, 0, 0);
+		private Vector3 MidMark = new Vector3(0, 0, 0);
+		private Vector3 EndPoint = new Vector3(0, 0, 0);
+		private Vector3 DropOff = new Vector3(0, 0, 0);
+		private Vector3 DropOff1 = new Vector3(0, 0, 0);
+		private Vector3 DropOff1a = new Vector3(0, 0, 0);
+		
+		private Vector3 Cone1 = new Vector3(0, 0, 0);
+		private Vector3 Cone2 = new Vector3(0, 0, 0);
+		private Vector3 Cone3 = new Vector3(0, 0, 0);
+		private Vector3 Cone4 = new Vector3(0, 0, 0);
+		private Vector3 Cone5 = new Vector3(0, 0, 0);
+		private Vector3 Cone6 = new Vector3(0, 0, 0);
+		private Vector3 Cone7 = new Vector3(0, 0, 0);
+		private Vector3 Cone8 = new Vector3(0, 0, 0);
+		private Vector3 Cone9 = new Vector3(0, 0, 0);
+		private Vector3 Cone10 = new Vector3(0, 0, 0);
+		
+		/// <summary>
+		/// Job1Start to Job50Start give one start position per job number. Job 2 also has two extra
+		/// ped positions. All fifty keep the origin value until they are set.
+		/// </summary>
+		private Vector3 Job1Start = new Vector3(0, 0, 0);
+		private Vector3 Job2Start = new Vector3(0, 0, 0);
+		private Vector3 Job2Ped1Start = new Vector3(0, 0, 0);
+		private Vector3 Job2Ped2Start = new Vector3(0, 0, 0);
+		private Vector3 Job3Start = new Vector3(0, 0, 0);
+		private Vector3 Job4Start = new Vector3(0, 0, 0);
+		private Vector3 Job5Start = new Vector3(0, 0, 0);
+		private Vector3 Job6Start = new Vector3(0, 0, 0);
+		private Vector3 Job7Start = new Vector3(0, 0, 0);
+		private Vector3 Job8Start = new Vector3(0, 0, 0);
+		private Vector3 Job9Start = new Vector3(0, 0, 0);
+		private Vector3 Job10Start = new Vector3(0, 0, 0);
+		private Vector3 Job11Start = new Vector3(0, 0, 0);
+		private Vector3 Job12Start = new Vector3(0, 0, 0);
+		private Vector3 Job13Start = new Vector3(0, 0, 0);
+		private Vector3 Job14Start = new Vector3(0, 0, 0);
+		private Vector3 Job15Start = new Vector3(0, 0, 0);
+		private Vector3 Job16Start = new Vector3(0, 0, 0);
+		private Vector3 Job17Start = new Vector3(0, 0, 0);
+		private Vector3 Job18Start = new Vector3(0, 0, 0);
+		private Vector3 Job19Start = new Vector3(0, 0, 0);
+		private Vector3 Job20Start = new Vector3(0, 0, 0);
+		private Vector3 Job21Start = new Vector3(0, 0, 0);
+		private Vector3 Job22Start = new Vector3(0, 0, 0);
+		private Vector3 Job23Start = new Vector3(0, 0, 0);
+		private Vector3 Job24Start = new Vector3(0, 0, 0);
+		private Vector3 Job25Start = new Vector3(0, 0, 0);
+		private Vector3 Job26Start = new Vector3(0, 0, 0);
+		private Vector3 Job27Start = new Vector3(0, 0, 0);
+		private Vector3 Job28Start = new Vector3(0, 0, 0);
+		private Vector3 Job29Start = new Vector3(0, 0, 0);
+		private Vector3 Job30Start = new Vector3(0, 0, 0);
+		private Vector3 Job31Start = new Vector3(0, 0, 0);
+		private Vector3 Job32Start = new Vector3(0, 0, 0);
+		private Vector3 Job33Start = new Vector3(0, 0, 0);
+		private Vector3 Job34Start = new Vector3(0, 0, 0);
+		private Vector3 Job35Start = new Vector3(0, 0, 0);
+		private Vector3 Job36Start = new Vector3(0, 0, 0);
+		private Vector3 Job37Start = new Vector3(0, 0, 0);
+		private Vector3 Job38Start = new Vector3(0, 0, 0);
+		private Vector3 Job39Start = new Vector3(0, 0, 0);
+		private Vector3 Job40Start = new Vector3(0, 0, 0);
+		private Vector3 Job41Start = new Vector3(0, 0, 0);
+		private Vector3 Job42Start = new Vector3(0, 0, 0);
+		private Vector3 Job43Start = new Vector3(0, 0, 0);
+		private Vector3 Job44Start = new Vector3(0, 0, 0);
+		private Vector3 Job45Start = new Vector3(0, 0, 0);
+		private Vector3 Job46Start = new Vector3(0, 0, 0);
+		private Vector3 Job47Start = new Vector3(0, 0, 0);
+		private Vector3 Job48Start = new Vector3(0, 0, 0);
+		private Vector3 Job49Start = new Vector3(0, 0, 0);
+		private Vector3 Job50Start = new Vector3(0, 0, 0);
+		
+		/// <summary>
+		/// A bool field starts false, so the jobs count as not prepared until code sets this flag.
+		/// </summary>
+		private bool JOBS_Preped;
+		
+		/// <summary>
+		/// Blip fields stay null until a blip is created. Removing or reading one before then means
+		/// working with a null reference.
+		/// </summary>
+		private Blip Driver_Blip;
+		
+		private Blip J1B;
+		/// <summary>
+		/// Each ConeNProp here pairs by number with the ConeN position declared above, for Cone1 to
+		/// Cone10. Changing the count of one list means changing the other to match.
+		/// </summary>
+		private Prop Cone1Prop;
+		private Prop Cone2Prop;
+		private Prop Cone3Prop;
+		private Prop Cone4Prop;
+		private Prop Cone5Prop;
+		private Prop Cone6Prop;
+		private Prop Cone7Prop;
+		private Prop Cone8Prop;
+		private Prop Cone9Prop;
+		private Prop Cone10Prop;
+		private Prop DropOffProp;
+		private Prop DropOffProp1;
+		
+		/// <summary>
+		/// The prop fields start null. Any cleanup that deletes them has to skip the ones never
+		/// created.
+		/// </summary>
+		private Prop poundProp1;
+		private Prop poundProp2;
+		private Prop ScrapProp1;
+		private Prop ScrapProp2;
+		
+		private Prop privPROP1;
+		private Prop privPROP2;
+		private Prop chopPROP1;
+		private Prop chopPROP2;
+		private Prop shopPROP1;
+		private Prop shopPROP2;
+		
+		/// <summary>
+		/// PCone1Prop to PCone4Prop pair with the PCone1 to PCone4 positions.
+		/// </summary>
+		private Prop PCone1Prop;
+		private Prop PCone2Prop;
+		private Prop PCone3Prop;
+		private Prop PCone4Prop;
+		
+		/// <summary>
+		/// SCone1Prop to SCone4Prop pair with the SCone1 to SCone4 positions.
+		/// </summary>
+		private Prop SCone1Prop;
+		private Prop SCone2Prop;
+		private Prop SCone3Prop;
+		private Prop SCone4Prop;
+		
+		/// <summary>
+		/// Only CSCone2 and CSCone3 exist, as both positions and props. There is no CSCone1 or
+		/// CSCone4 field.
+		/// </summary>
+		private Prop CSCone2Prop;
+		private Prop CSCone3Prop;
+		
+		/// <summary>
+		/// Every job N from 1 to 50 repeats the same group of fields: JBN_Text, JBN_Preped, JBN,
+		/// JBN_Collect, JBN_Complete and one JNmContainer. All the flags start false and the
+		/// container starts null. Adding a job means adding the full group plus its JobNStart and
+		/// its argOneN/argTwoN pair, keeping the same number throughout.
+		/// </summary>
+		private bool JB1_Text;
+		private bool JB1_Preped;
+		
+		private bool JB1;
+		private bool JB1_Collect;
+		private bool JB1_Complete;
+		
+		/// <summary>
+		/// The UIContainer stays null until it is built. Drawing it or adding to it before then
+		/// means working with a null reference.
+		/// </summary>
+		private UIContainer J1mContainer;
+		
+		
+		private bool JB2_Text;
+		private bool JB2_Preped;
+		
+		private bool JB2;
+		private bool JB2_Collect;
+		private bool JB2_Complete;
+		
+		private UIContainer J2mContainer;
+		
+		
+		private bool JB3_Text;
+		private bool JB3_Preped;
+		
+		private bool JB3;
+		private bool JB3_Collect;
+		private bool JB3_Complete;
+		
+		private UIContainer J3mContainer;
+		
+		
+		private bool JB4_Text;
+		private bool JB4_Preped;
+		
+		private bool JB4;
+		private bool JB4_Collect;
+		private bool JB4_Complete;
+		
+		private UIContainer J4mContainer;
+		
+		
+		
+		private bool JB5_Text;
+		private bool JB5_Preped;
+		
+		private bool JB5;
+		private bool JB5_Collect;
+		private bool JB5_Complete;
+		
+		private UIContainer J5mContainer;
+		
+		
+		
+		
+		
+		private bool JB6_Text;
+		private bool JB6_Preped;
+		
+		private bool JB6;
+		private bool JB6_Collect;
+		private bool JB6_Complete;
+		
+		private UIContainer J6mContainer;
+		
+		private bool JB7_Text;
+		private bool JB7_Preped;
+		
+		private bool JB7;
+		private bool JB7_Collect;
+		private bool JB7_Complete;
+		
+		private UIContainer J7mContainer;
+		
+		
+		private bool JB8_Text;
+		private bool JB8_Preped;
+		
+		private bool JB8;
+		private bool JB8_Collect;
+		private bool JB8_Complete;
+		
+		private UIContainer J8mContainer;
+		
+		
+		private bool JB9_Text;
+		private bool JB9_Preped;
+		
+		private bool JB9;
+		private bool JB9_Collect;
+		private bool JB9_Complete;
+		
+		private UIContainer J9mContainer;
+		
+		private bool JB10_Text;
+		private bool JB10_Preped;
+		
+		private bool JB10;
+		private bool JB10_Collect;
+		private bool JB10_Complete;
+		
+		private UIContainer J10mContainer;
+		
+		
+		
+		
+		
+		private bool JB11_Text;
+		private bool JB11_Preped;
+		
+		private bool JB11;
+		private bool JB11_Collect;
+		private bool JB11_Complete;
+		
+		private UIContainer J11mContainer;
+		
+		
+		
+		private bool JB12_Text;
+		private bool JB12_Preped;
+		
+		private bool JB12;
+		private bool JB12_Collect;
+		private bool JB12_Complete;
+		
+		private UIContainer J12mContainer;
+		
+		
+		
+		private bool JB13_Text;
+		private bool JB13_Preped;
+		
+		private bool JB13;
+		private bool JB13_Collect;
+		private bool JB13_Complete;
+		
+		private UIContainer J13mContainer;
+		
+		
+		
+		
+		private bool JB14_Text;
+		private bool JB14_Preped;
+		
+		private bool JB14;
+		private bool JB14_Collect;
+		private bool JB14_Complete;
+		
+		private UIContainer J14mContainer;
+		
+		
+		private bool JB15_Text;
+		private bool JB15_Preped;
+		
+		private bool JB15;
+		private bool JB15_Collect;
+		private bool JB15_Complete;
+		
+		private UIContainer J15mContainer;
+		
+		
+		private bool JB16_Text;
+		private bool JB16_Preped;
+		
+		private bool JB16;
+		private bool JB16_Collect;
+		private bool JB16_Complete;
+		
+		private UIContainer J16mContainer;
+		
+		
+		private bool JB17_Text;
+		private bool JB17_Preped;
+		
+		private bool JB17;
+		private bool JB17_Collect;
+		private bool JB17_Complete;
+		
+		private UIContainer J17mContainer;
+		
+		
+		private bool JB18_Text;
+		private bool JB18_Preped;
+		
+		private bool JB18;
+		private bool JB18_Collect;
+		private bool JB18_Complete;
+		
+		private UIContainer J18mContainer;
+		
+		
+		private bool JB19_Text;
+		private bool JB19_Preped;
+		
+		private bool JB19;
+		private bool JB19_Collect;
+		private bool JB19_Complete;
+		
+		private UIContainer J19mContainer;
+		
+		
+		private bool JB20_Text;
+		private bool JB20_Preped;
+		
+		private bool JB20;
+		private bool JB20_Collect;
+		private bool JB20_Complete;
+		
+		private UIContainer J20mContainer;
+		
+		
+		private bool JB21_Text;
+		private bool JB21_Preped;
+		
+		private bool JB21;
+		private bool JB21_Collect;
+		private bool JB21_Complete;
+		
+		private UIContainer J21mContainer;
+		
+		
+		private bool JB22_Text;
+		private bool JB22_Preped;
+		
+		private bool JB22;
+		private bool JB22_Collect;
+		private bool JB22_Complete;
+		
+		private UIContainer J22mContainer;
+		
+		
+		private bool JB23_Text;
+		private bool JB23_Preped;
+		
+		private bool JB23;
+		private bool JB23_Collect;
+		private bool JB23_Complete;
+		
+		private UIContainer J23mContainer;
+		
+		
+		private bool JB24_Text;
+		private bool JB24_Preped;
+		
+		private bool JB24;
+		private bool JB24_Collect;
+		private bool JB24_Complete;
+		
+		private UIContainer J24mContainer;
+		
+		
+		private bool JB25_Text;
+		private bool JB25_Preped;
+		
+		private bool JB25;
+		private bool JB25_Collect;
+		private bool JB25_Complete;
+		
+		private UIContainer J25mContainer;
+		
+		
+		
+		
+		private bool JB26_Text;
+		private bool JB26_Preped;
+		
+		private bool JB26;
+		private bool JB26_Collect;
+		private bool JB26_Complete;
+		
+		private UIContainer J26mContainer;
+		
+		
+		private bool JB27_Text;
+		private bool JB27_Preped;
+		
+		private bool JB27;
+		private bool JB27_Collect;
+		private bool JB27_Complete;
+		
+		private UIContainer J27mContainer;
+		
+		
+		private bool JB28_Text;
+		private bool JB28_Preped;
+		
+		private bool JB28;
+		private bool JB28_Collect;
+		private bool JB28_Complete;
+		
+		private UIContainer J28mContainer;
+		
+		
+		private bool JB29_Text;
+		private bool JB29_Preped;
+		
+		private bool JB29;
+		private bool JB29_Collect;
+		private bool JB29_Complete;
+		
+		private UIContainer J29mContainer;
+		
+		
+		private bool JB30_Text;
+		private bool JB30_Preped;
+		
+		private bool JB30;
+		private bool JB30_Collect;
+		private bool JB30_Complete;
+		
+		private UIContainer J30mContainer;
+		
+		
+		private bool JB31_Text;
+		private bool JB31_Preped;
+		
+		private bool JB31;
+		private bool JB31_Collect;
+		private bool JB31_Complete;
+		
+		private UIContainer J31mContainer;
+		
+		
+		private bool JB32_Text;
+		private bool JB32_Preped;
+		
+		private bool JB32;
+		private bool JB32_Collect;
+		private bool JB32_Complete;
+		
+		private UIContainer J32mContainer;
+		
+		
+		private bool JB33_Text;
+		private bool JB33_Preped;
+		
+		private bool JB33;
+		private bool JB33_Collect;
+		private bool JB33_Complete;
+		
+		private UIContainer J33mContainer;
+		
+		
+		
+		private bool JB34_Text;
+		private bool JB34_Preped;
+		
+		private bool JB34;
+		private bool JB34_Collect;
+		private bool JB34_Complete;
+		
+		private UIContainer J34mContainer;
+		
+		
+		
+		private bool JB35_Text;
+		private bool JB35_Preped;
+		
+		private bool JB35;
+		private bool JB35_Collect;
+		private bool JB35_Complete;
+		
+		private UIContainer J35mContainer;
+		
+		
+		
+		private bool JB36_Text;
+		private bool JB36_Preped;
+		
+		private bool JB36;
+		private bool JB36_Collect;
+		private bool JB36_Complete;
+		
+		private UIContainer J36mContainer;
+		
+		
+		private bool JB37_Text;
+		private bool JB37_Preped;
+		
+		private bool JB37;
+		private bool JB37_Collect;
+		private bool JB37_Complete;
+		
+		private UIContainer J37mContainer;
+		
+		
+		private bool JB38_Text;
+		private bool JB38_Preped;
+		
+		private bool JB38;
+		private bool JB38_Collect;
+		private bool JB38_Complete;
+		
+		private UIContainer J38mContainer;
+		
+		
+		private bool JB39_Text;
+		private bool JB39_Preped;
+		
+		private bool JB39;
+		private bool JB39_Collect;
+		private bool JB39_Complete;
+		
+		private UIContainer J39mContainer;
+		
+		
+		
+		
+		private bool JB40_Text;
+		private bool JB40_Preped;
+		
+		private bool JB40;
+		private bool JB40_Collect;
+		private bool JB40_Complete;
+		
+		private UIContainer J40mContainer;
+		
+		
+		private bool JB41_Text;
+		private bool JB41_Preped;
+		
+		private bool JB41;
+		private bool JB41_Collect;
+		private bool JB41_Complete;
+		
+		private UIContainer J41mContainer;
+		
+		
+		private bool JB42_Text;
+		private bool JB42_Preped;
+		
+		private bool JB42;
+		private bool JB42_Collect;
+		private bool JB42_Complete;
+		
+		private UIContainer J42mContainer;
+		
+		
+		private bool JB43_Text;
+		private bool JB43_Preped;
+		
+		private bool JB43;
+		private bool JB43_Collect;
+		private bool JB43_Complete;
+		
+		private UIContainer J43mContainer;
+		
+		
+		private bool JB44_Text;
+		private bool JB44_Preped;
+		
+		private bool JB44;
+		private bool JB44_Collect;
+		private bool JB44_Complete;
+		
+		private UIContainer J44mContainer;
+		
+		
+		private bool JB45_Text;
+		private bool JB45_Preped;
+		
+		private bool JB45;
+		private bool JB45_Collect;
+		private bool JB45_Complete;
+		
+		private UIContainer J45mContainer;
+		
+		
+		private bool JB46_Text;
+		private bool JB46_Preped;
+		
+		private bool JB46;
+		private bool JB46_Collect;
+		private bool JB46_Complete;
+		
+		private UIContainer J46mContainer;
+		
+		
+		private bool JB47_Text;
+		private bool JB47_Preped;
+		
+		private bool JB47;
+		private bool JB47_Collect;
+		private bool JB47_Complete;
+		
+		private UIContainer J47mContainer;
+		
+		
+		private bool JB48_Text;
+		private bool JB48_Preped;
+		
+		private bool JB48;
+		private bool JB48_Collect;
+		private bool JB48_Complete;
+		
+		private UIContainer J48mContainer;
+		
+		private bool JB49_Text;
+		private bool JB49_Preped;
+		
+		private bool JB49;
+		private bool JB49_Collect;
+		private bool JB49_Complete;
+		
+		private UIContainer J49mContainer;
+		
+		private bool JB50_Text;
+		private bool JB50_Preped;
+		
+		private bool JB50;
+		private bool JB50_Collect;
+		private bool JB50_Complete;
+		
+		private UIContainer J50mContainer;
+    }
+}
