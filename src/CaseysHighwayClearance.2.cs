@@ -775,7 +775,7 @@ namespace Quaveria
     		 // 19 end
     		// 19.5
     		 if (  ModOn &&  JB10_Collect
-    		    && player.Position.DistanceTo(WSMidPoint) < 10f){
+    		    && player.Position.DistanceTo(WSProPoint) < 10f){
 				    		
 				Print("~HUD_COLOUR_YELLOW~Detach Vehicle  ~HUD_COLOUR_WHITE~And Let Driver Process It", 7500);
     			Wait(7500);

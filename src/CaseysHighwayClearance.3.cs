@@ -639,8 +639,7 @@ namespace Quaveria
                     {
                         JB20_Preped = true;
                         JB19_Preped = false;
-                        // This message shows the job number with five digits instead of four.
-                        Print("Job#00020 ~HUD_COLOUR_YELLOW~EXEMPLER~HUD_COLOUR_WHITE~, Selected", 7500);
+                        Print("Job#0020 ~HUD_COLOUR_YELLOW~EXEMPLER~HUD_COLOUR_WHITE~, Selected", 7500);
                     }
                     else if (JB20_Preped == true)
                     {
@@ -1276,8 +1275,7 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    // This branch spawns at Job23Start, the same point job 23 uses.
-                    Job1 = World.CreateVehicle(new Model("ENTITYXF"), Job23Start);
+                    Job1 = World.CreateVehicle(new Model("ENTITYXF"), Job24Start);
 
                     Job1.Heading   = 199.054f;
                     J1B            = Job1.AddBlip();
@@ -1421,8 +1419,7 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    // This branch spawns at Job7Start, the same point job 7 uses.
-                    Job1 = World.CreateVehicle(new Model("SCHWARZER"), Job7Start);
+                    Job1 = World.CreateVehicle(new Model("SCHWARZER"), Job32Start);
 
                     Job1.Heading   = 147.007f;
                     J1B            = Job1.AddBlip();
@@ -1649,7 +1646,7 @@ namespace Quaveria
                     JB44           = true;
                     JB44_Text      = true;
 
-                    Print("Job#0044 ~HUD_COLOUR_YELLOW~BULLET~HUD_COLOUR_WHITE~, Non-Payment, Take Vehicle To WorkShop", 7500);
+                    Print("Job#0044 ~HUD_COLOUR_YELLOW~BULLET~HUD_COLOUR_WHITE~, Non-Payment, Take Vehicle To Docks", 7500);
                 }
                 else if (ModOn == true && Tow1.Exists() && Player.IsInVehicle(Tow1) && JB45_Preped == true)
                 {
