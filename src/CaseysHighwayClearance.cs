@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using GTA;
 using GTA.Native;
@@ -893,5 +894,201 @@ namespace Quaveria
 		private bool JB50_Complete;
 		
 		private UIContainer J50mContainer;
+		
+		/// <summary>
+		/// The script host creates the script once: the settings are read, the tick and key
+		/// handlers hooked, every place of the map set and the job sheet's panels built.
+		/// </summary>
+		public CaseysHighwayClearance()
+		{
+			Globals.InitGlobals();
+			
+			// The yard, the six sites and the fifty pick-ups, in world units.
+			TruckStart = new Vector3(404.0f, -1628.0f, 29.3f);
+			DogStart = new Vector3(401.0f, -1625.5f, 29.3f);
+			PlayerStart = new Vector3(409.0f, -1623.0f, 29.3f);
+			WSPedPos = new Vector3(-379.0f, -153.0f, 38.7f);
+			WSDriverStart = new Vector3(-371.0f, -147.0f, 38.7f);
+			WSMarker1 = new Vector3(-355.0f, -134.0f, 38.7f);
+			WSMarker2 = new Vector3(-348.0f, -134.0f, 38.7f);
+			WSProPoint = new Vector3(-355.0f, -134.0f, 38.7f);
+			WSMidPoint = new Vector3(-365.0f, -142.0f, 38.7f);
+			WSEndPoint = new Vector3(-375.0f, -150.0f, 38.7f);
+			privatePed1 = new Vector3(-1586.0f, -458.0f, 35.9f);
+			privatePed2 = new Vector3(-1578.0f, -451.0f, 35.9f);
+			privateProPoint = new Vector3(-1560.0f, -435.0f, 35.9f);
+			privateMidPoint = new Vector3(-1572.0f, -445.0f, 35.9f);
+			privateEndPoint = new Vector3(-1582.0f, -455.0f, 35.9f);
+			privatePROP1 = new Vector3(-1560.0f, -435.0f, 35.9f);
+			privatePROP2 = new Vector3(-1553.0f, -435.0f, 35.9f);
+			PCone1 = new Vector3(-1564f, -431f, 35.9f);
+			PCone2 = new Vector3(-1564f, -439f, 35.9f);
+			PCone3 = new Vector3(-1549f, -431f, 35.9f);
+			PCone4 = new Vector3(-1549f, -439f, 35.9f);
+			CSPed1 = new Vector3(502.0f, -1343.0f, 29.2f);
+			CSPed2 = new Vector3(494.0f, -1336.0f, 29.2f);
+			CSProPoint = new Vector3(483.0f, -1318.0f, 29.2f);
+			CSMidPoint = new Vector3(490.0f, -1330.0f, 29.2f);
+			CSEndPoint = new Vector3(498.0f, -1340.0f, 29.2f);
+			CSPROP1 = new Vector3(483.0f, -1318.0f, 29.2f);
+			CSPROP2 = new Vector3(483.0f, -1311.0f, 29.2f);
+			CSCone2 = new Vector3(478.0f, -1318.0f, 29.2f);
+			CSCone3 = new Vector3(488.0f, -1318.0f, 29.2f);
+			poundPed1 = new Vector3(369.0f, -1118.0f, 29.4f);
+			poundPed2 = new Vector3(377.0f, -1111.0f, 29.4f);
+			poundProPoint = new Vector3(395.0f, -1095.0f, 29.4f);
+			poundMidPoint = new Vector3(383.0f, -1105.0f, 29.4f);
+			poundEndPoint = new Vector3(373.0f, -1115.0f, 29.4f);
+			poundPROP1 = new Vector3(395.0f, -1095.0f, 29.4f);
+			poundPROP2 = new Vector3(402.0f, -1095.0f, 29.4f);
+			scrapPed1 = new Vector3(-496.0f, -1733.0f, 18.8f);
+			scrapPed2 = new Vector3(-488.0f, -1726.0f, 18.8f);
+			scrapProPoint = new Vector3(-470.0f, -1710.0f, 18.8f);
+			scrapMidPoint = new Vector3(-482.0f, -1720.0f, 18.8f);
+			scrapEndPoint = new Vector3(-492.0f, -1730.0f, 18.8f);
+			ScrapMarker1 = new Vector3(-470.0f, -1710.0f, 18.8f);
+			ScrapMarker2 = new Vector3(-463.0f, -1710.0f, 18.8f);
+			SCone1 = new Vector3(-474f, -1706f, 18.8f);
+			SCone2 = new Vector3(-474f, -1714f, 18.8f);
+			SCone3 = new Vector3(-459f, -1706f, 18.8f);
+			SCone4 = new Vector3(-459f, -1714f, 18.8f);
+			HQPedPos = new Vector3(1222.0f, -3131.0f, 5.9f);
+			DriverStart = new Vector3(1214.0f, -3124.0f, 5.9f);
+			MidMark = new Vector3(1205.0f, -3120.0f, 5.9f);
+			EndPoint = new Vector3(1218.0f, -3128.0f, 5.9f);
+			DropOff1 = new Vector3(1193.0f, -3105.0f, 5.9f);
+			DropOff1a = new Vector3(1193.0f, -3112.5f, 5.9f);
+			Cone1 = new Vector3(1188.5f, -3101f, 5.9f);
+			Cone2 = new Vector3(1188.5f, -3105f, 5.9f);
+			Cone3 = new Vector3(1188.5f, -3109f, 5.9f);
+			Cone4 = new Vector3(1188.5f, -3113f, 5.9f);
+			Cone5 = new Vector3(1188.5f, -3117f, 5.9f);
+			Cone6 = new Vector3(1197.5f, -3101f, 5.9f);
+			Cone7 = new Vector3(1197.5f, -3105f, 5.9f);
+			Cone8 = new Vector3(1197.5f, -3109f, 5.9f);
+			Cone9 = new Vector3(1197.5f, -3113f, 5.9f);
+			Cone10 = new Vector3(1197.5f, -3117f, 5.9f);
+			Job1Start = new Vector3(-916.1f, -1466.9f, 62.8f);
+			Job2Start = new Vector3(-2223.3f, 2190.9f, 40.5f);
+			Job2Ped1Start = new Vector3(-2220.3f, 2192.9f, 40.5f);
+			Job2Ped2Start = new Vector3(-2220.3f, 2188.9f, 40.5f);
+			Job3Start = new Vector3(-2298.4f, 1920.6f, 14.9f);
+			Job4Start = new Vector3(-345.0f, -2236.4f, 19.1f);
+			Job5Start = new Vector3(-392.5f, 4955.1f, 21.7f);
+			Job6Start = new Vector3(-1439.2f, 3060.6f, 85.9f);
+			Job7Start = new Vector3(400.9f, 868.5f, 88.1f);
+			Job8Start = new Vector3(-2357.8f, 5255.5f, 34.6f);
+			Job9Start = new Vector3(-1849.9f, -1781.0f, 36.1f);
+			Job10Start = new Vector3(1643.9f, -1183.1f, 57.4f);
+			Job11Start = new Vector3(722.4f, 637.8f, 54.7f);
+			Job12Start = new Vector3(-2273.5f, -2333.8f, 28.1f);
+			Job13Start = new Vector3(938.1f, 1162.1f, 36.5f);
+			Job14Start = new Vector3(444.9f, 1405.3f, 35.4f);
+			Job15Start = new Vector3(1530.8f, 3740.4f, 31.0f);
+			Job16Start = new Vector3(387.0f, 2089.4f, 80.3f);
+			Job17Start = new Vector3(1193.1f, -164.6f, 88.5f);
+			Job18Start = new Vector3(-1986.1f, 1072.2f, 71.1f);
+			Job19Start = new Vector3(-1809.7f, 1745.1f, 15.1f);
+			Job20Start = new Vector3(874.7f, 4363.4f, 56.7f);
+			Job21Start = new Vector3(1952.5f, 80.6f, 66.2f);
+			Job22Start = new Vector3(490.7f, 2609.0f, 47.6f);
+			Job23Start = new Vector3(1767.8f, 6074.5f, 49.0f);
+			Job24Start = new Vector3(853.6f, -2323.6f, 66.7f);
+			Job25Start = new Vector3(765.1f, 6534.4f, 76.1f);
+			Job26Start = new Vector3(-1120.1f, 765.0f, 64.2f);
+			Job27Start = new Vector3(-2482.7f, 1486.1f, 25.1f);
+			Job28Start = new Vector3(-1991.1f, -2339.9f, 71.9f);
+			Job29Start = new Vector3(-1927.4f, -547.7f, 42.5f);
+			Job30Start = new Vector3(1931.4f, -2134.5f, 47.0f);
+			Job31Start = new Vector3(257.1f, 5492.1f, 75.9f);
+			Job32Start = new Vector3(1892.7f, -255.0f, 44.4f);
+			Job33Start = new Vector3(-734.4f, 5499.8f, 86.7f);
+			Job34Start = new Vector3(-1815.2f, -1225.9f, 30.1f);
+			Job35Start = new Vector3(-1386.7f, 1707.1f, 58.0f);
+			Job36Start = new Vector3(-1233.7f, -2861.1f, 44.7f);
+			Job37Start = new Vector3(-679.9f, 2480.2f, 86.3f);
+			Job38Start = new Vector3(990.6f, 1997.2f, 60.2f);
+			Job39Start = new Vector3(1455.8f, 5407.9f, 74.2f);
+			Job40Start = new Vector3(-559.6f, 890.3f, 20.1f);
+			Job41Start = new Vector3(698.3f, -2308.6f, 17.3f);
+			Job42Start = new Vector3(-1514.4f, -1358.1f, 38.5f);
+			Job43Start = new Vector3(-2326.6f, -2897.8f, 23.8f);
+			Job44Start = new Vector3(-2072.4f, 554.3f, 14.0f);
+			Job45Start = new Vector3(1946.5f, 2933.7f, 23.6f);
+			Job46Start = new Vector3(-1288.3f, 400.2f, 40.4f);
+			Job47Start = new Vector3(-1961.2f, 5164.9f, 89.5f);
+			Job48Start = new Vector3(-176.9f, 1696.4f, 18.7f);
+			Job49Start = new Vector3(-2068.6f, 355.0f, 32.7f);
+			Job50Start = new Vector3(1710.0f, -1366.3f, 13.8f);
+			
+			statusText1 = "CHC Mod";
+			
+			J1mContainer = JobSheet("0001", "FELTZER", "Veh-Export", "Docks", 4500);
+			J2mContainer = JobSheet("0002", "Comet", "Veh-Export", "Docks", 3250);
+			J3mContainer = JobSheet("0003", "COQUETTE", "Bad-Deposit", "Workshop", 2500);
+			J4mContainer = JobSheet("0004", "ORACLE2", "Required", "ChopShop", 2000);
+			J5mContainer = JobSheet("0005", "STINGERGT", "Required", "Collector", 4500);
+			J6mContainer = JobSheet("0006", "MINIVAN", "Breakdown", "ScrapYard", 2500);
+			J7mContainer = JobSheet("0007", "GAUNTLET2", "Bad-Deposit", "WorkShop", 3500);
+			J8mContainer = JobSheet("0008", "INFERNUS", "Veh-Export", "Docks", 5000);
+			J9mContainer = JobSheet("0009", "ZTYPE", "Required", "Collector", 9000);
+			J10mContainer = JobSheet("0010", "SENTINEL", "Non-Payment", "Workshop", 3500);
+			J11mContainer = JobSheet("0011", "JESTER2", "Veh-Export", "Docks", 6000);
+			J12mContainer = JobSheet("0012", "JB700", "Veh-Export", "Docks", 5500);
+			J13mContainer = JobSheet("0013", "BALLER", "Bad-Deposit", "Workshop", 2500);
+			J14mContainer = JobSheet("0014", "BLISTA", "Illegal-Parking", "Impound", 1500);
+			J15mContainer = JobSheet("0015", "CHEETAH", "Veh-Warrent", "Impound", 2500);
+			J16mContainer = JobSheet("0016", "KHAMELION", "Breakdown", "Workshop", 4500);
+			J17mContainer = JobSheet("0017", "STINGER", "Breakdown", "Workshop", 4500);
+			J18mContainer = JobSheet("0018", "RHAPSODY", "Veh-Warrent", "Impound", 1500);
+			J19mContainer = JobSheet("0019", "FUGITIVE", "Non-Payment", "Workshop", 2500);
+			J20mContainer = JobSheet("0020", "EXEMPLAR", "Required", "Collector", 5000);
+			J21mContainer = JobSheet("0021", "BUCCANEER", "Breakdown", "ScrapYard", 2000);
+			J22mContainer = JobSheet("0022", "BENSON", "Veh-Warrent", "Impound", 1500);
+			J23mContainer = JobSheet("0023", "PHOENIX", "Required", "ChopShop", 3500);
+			J24mContainer = JobSheet("0024", "ENTITYXF", "Required", "Collector", 4500);
+			J25mContainer = JobSheet("0025", "PANTO", "Veh-Warrent", "Impound", 2000);
+			J26mContainer = JobSheet("0026", "DOMINATOR", "Required", "Collector", 4500);
+			J27mContainer = JobSheet("0027", "SULTAN", "Veh-Warrent", "Impound", 2000);
+			J28mContainer = JobSheet("0028", "VOODOO2", "Breakdown", "ScrapYard", 2500);
+			J29mContainer = JobSheet("0029", "TURISMOR", "Veh-Export", "Docks", 5000);
+			J30mContainer = JobSheet("0030", "PIGALLE", "Required", "ChopShop", 3000);
+			J31mContainer = JobSheet("0031", "MANANA", "Required", "ChopShop", 2500);
+			J32mContainer = JobSheet("0032", "SCHWARZER", "Required", "ChopShop", 2500);
+			J33mContainer = JobSheet("0033", "PEYOTE", "Required", "Collector", 9000);
+			J34mContainer = JobSheet("0034", "FUSILADE", "Breakdown", "Workshop", 3500);
+			J35mContainer = JobSheet("0035", "FUROREGT", "Veh-Export", "Docks", 7000);
+			J36mContainer = JobSheet("0036", "SABREGT", "Veh-Warrent", "Impound", 2000);
+			J37mContainer = JobSheet("0037", "MONROE", "Required", "Collector", 4500);
+			J38mContainer = JobSheet("0038", "COGCABRIO", "Non-Payment", "Workshop", 4000);
+			J39mContainer = JobSheet("0039", "ADDER", "Veh-Export", "Docks", 10000);
+			J40mContainer = JobSheet("0040", "DUKES", "Veh-Warrent", "Impound", 2500);
+			J41mContainer = JobSheet("0041", "HABANERO", "Non-Payment", "ScrapYard", 2500);
+			J42mContainer = JobSheet("0042", "F620", "Non-Payment", "WorkShop", 3500);
+			J43mContainer = JobSheet("0043", "FUTO", "Veh-Warrent", "Impound", 1000);
+			J44mContainer = JobSheet("0044", "BULLET", "Non-Payment", "Docks", 4000);
+			J45mContainer = JobSheet("0045", "SUPERD", "Non-Payment", "Collector", 5000);
+			J46mContainer = JobSheet("0046", "ALPHA", "Non-Payment", "Docks", 5000);
+			J47mContainer = JobSheet("0047", "TORNADO", "Non-Payment", "WorkShop", 2500);
+			J48mContainer = JobSheet("0048", "CARBONIZZARE", "Required", "Collector", 5500);
+			J49mContainer = JobSheet("0049", "MASSACRO2", "Non-Payment", "WorkShop", 4000);
+			J50mContainer = JobSheet("0050", "RUINER", "Veh-Warrent", "Impound", 1500);
+			
+			Tick += Repo_Man_Tick;
+			KeyDown += KeyPress;
+		}
+		
+		/// <summary>
+		/// Builds one job's panel for the job sheet: its number, car, reason, destination and pay.
+		/// </summary>
+		private UIContainer JobSheet(string number, string car, string reason, string destination, int pay)
+		{
+			UIContainer sheet = new UIContainer(new Point(980, 150), new Size(280, 105), Color.FromArgb(160, 0, 0, 0));
+			sheet.Items.Add(new UIText("Job#" + number + " " + car, new Point(10, 5), 0.45f, Color.Gold, GTA.Font.ChaletLondon, false));
+			sheet.Items.Add(new UIText("Reason: " + reason, new Point(10, 30), 0.4f, Color.White, GTA.Font.ChaletLondon, false));
+			sheet.Items.Add(new UIText("Take Vehicle To " + destination, new Point(10, 55), 0.4f, Color.White, GTA.Font.ChaletLondon, false));
+			sheet.Items.Add(new UIText("Payment $" + pay, new Point(10, 80), 0.4f, Color.White, GTA.Font.ChaletLondon, false));
+			return sheet;
+		}
     }
 }

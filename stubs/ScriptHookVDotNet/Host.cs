@@ -11,11 +11,6 @@ namespace GTA
 {
     public static class Host
     {
-        static Host()
-        {
-            Reset();
-        }
-
         /// <summary>A new world: no entities, the player on foot at the origin as player_zero,
         /// no stats, nothing on screen.</summary>
         public static void Reset()

@@ -65,7 +65,19 @@ namespace GTA
 
     public static class Game
     {
-        public static Player Player { get; internal set; }
+        private static Player player;
+
+        /// <summary>The player, made with the world at the first call.</summary>
+        public static Player Player
+        {
+            get
+            {
+                if (player == null)
+                    Host.Reset();
+                return player;
+            }
+            internal set { player = value; }
+        }
 
         public static void FadeScreenOut(int time)
         {
