@@ -31,7 +31,7 @@ namespace Quaveria.Tests
 
         public Vehicle Truck
         {
-            get { return Host.Entities.OfType<Vehicle>().FirstOrDefault(v => v.Model.Hash == new Model("TOWTRUCK").Hash); }
+            get { return Find<Vehicle>("TOWTRUCK").FirstOrDefault(); }
         }
 
         public void Press(Keys key, int times = 1)
