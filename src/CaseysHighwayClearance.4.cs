@@ -35,8 +35,8 @@ namespace Quaveria
         }
 
         /// <summary>
-        /// Removes the parked vehicle, driver1 and the first ped found within 25 units of driver1,
-        /// and only when all three exist.
+        /// Removes the parked vehicle and driver1 when both exist, and with them the first ped
+        /// found within 25 units of driver1, if there is one.
         /// </summary>
         private void EndJob()
         {
@@ -46,14 +46,17 @@ namespace Quaveria
 
             for (int i = 0; i <= 0; i++)
             {
-                if (parkVeh1.Exists() && driver1.Exists() && Peds1[i].Exists())
+                if (parkVeh1.Exists() && driver1.Exists())
                 {
                     parkVeh1.MarkAsNoLongerNeeded();
                     parkVeh1.Delete();
                     driver1.MarkAsNoLongerNeeded();
                     driver1.Delete();
-                    Peds1[i].MarkAsNoLongerNeeded();
-                    Peds1[i].Delete();
+                    if (i < Peds1.Length && Peds1[i].Exists())
+                    {
+                        Peds1[i].MarkAsNoLongerNeeded();
+                        Peds1[i].Delete();
+                    }
                 }
             }
         }

@@ -122,6 +122,24 @@ namespace Quaveria.Tests
             }
         }
 
+        [Fact]
+        public void AJobEndsWhenNoOtherPedStandsNearTheDriver()
+        {
+            using (Play play = new Play())
+            {
+                Vehicle car = play.StartJob(1);
+                play.Drive(car.Position);
+                play.Tick();
+                Ped clerk = play.RouteTo<Ped>();
+                clerk.Position = new Vector3(clerk.Position.X + 30, clerk.Position.Y, clerk.Position.Z);
+                play.Deliver(car);
+
+                Assert.Equal("Vehicle Processed $4500 - Payment Recieved", Host.Subtitle);
+                Assert.False(car.Exists());
+                Assert.True(clerk.Exists());
+            }
+        }
+
         [Theory]
         [InlineData("player_one", "SP1_TOTAL_CASH")]
         [InlineData("player_two", "SP2_TOTAL_CASH")]
