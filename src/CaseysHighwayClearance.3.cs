@@ -29,10 +29,11 @@ namespace Quaveria
                 // while on foot falls through to the disable branch below.
                 if (ModOn == false && Player.IsInVehicle() == false)
                 {
-                    // The screen fades out before the teleport and the spawns, so the player does
-                    // not see the yard being built.
+                    // The screen fades out, and the handler waits until it is dark, before the
+                    // teleport and the spawns, so the player does not see the yard being built.
                     Game.FadeScreenOut(4500);
-                    Function.Call(Hash.DO_SCREEN_FADE_OUT);
+                    Function.Call(Hash.DO_SCREEN_FADE_OUT, 4500);
+                    Wait(4500);
                     // The player is moved to the yard first, so the truck, markers and cones are
                     // created near the player.
                     Player.Position = PlayerStart;
@@ -235,6 +236,13 @@ namespace Quaveria
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
                     // The truck is deleted before the flags are cleared.
                     Tow1.Delete();
+                    // The markers and cones go with it, or the next enable would spawn a second set.
+                    foreach (Prop prop in new Prop[] { DropOffProp, DropOffProp1, Cone1Prop, Cone2Prop, Cone3Prop,
+                        Cone4Prop, Cone5Prop, Cone6Prop, Cone7Prop, Cone8Prop, Cone9Prop, Cone10Prop, poundProp1,
+                        poundProp2, ScrapProp1, ScrapProp2, SCone1Prop, SCone2Prop, SCone3Prop, SCone4Prop, privPROP1,
+                        privPROP2, PCone1Prop, PCone2Prop, PCone3Prop, PCone4Prop, chopPROP1, chopPROP2, CSCone2Prop,
+                        CSCone3Prop, shopPROP1, shopPROP2 })
+                        prop.Delete();
                     ModOn           = false;
                     // All five flags for each of the 50 jobs are reset: _Preped, the active flag,
                     // _Collect, _Complete and _Text. A new job needs its flags added both here and
