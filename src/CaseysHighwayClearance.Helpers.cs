@@ -40,9 +40,8 @@ namespace Quaveria
         /// </summary>
         private void EndJob()
         {
-            Ped[] Peds1;
             // The search is centred on driver1, so driver1 has to be set before this runs.
-            Peds1 = World.GetNearbyPeds(driver1, 25f);
+            Ped[] nearbyPeds = World.GetNearbyPeds(driver1, 25f);
 
             for (int i = 0; i <= 0; i++)
             {
@@ -52,10 +51,10 @@ namespace Quaveria
                     parkVeh1.Delete();
                     driver1.MarkAsNoLongerNeeded();
                     driver1.Delete();
-                    if (i < Peds1.Length && Peds1[i].Exists())
+                    if (i < nearbyPeds.Length && nearbyPeds[i].Exists())
                     {
-                        Peds1[i].MarkAsNoLongerNeeded();
-                        Peds1[i].Delete();
+                        nearbyPeds[i].MarkAsNoLongerNeeded();
+                        nearbyPeds[i].Delete();
                     }
                 }
             }
@@ -67,7 +66,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnHQ()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[]{true});
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_m_autoshop_01"), HQPedPos);
@@ -121,7 +120,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnPound()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[]{true});
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_y_hwaycop_01"), poundPed1);
@@ -166,7 +165,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnScrap()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[]{true});
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_m_autoshop_01"), scrapPed1);
@@ -208,7 +207,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnPrivate()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[] { true });
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_m_autoshop_01"), privatePed1);
@@ -250,7 +249,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnWorkshop()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[]{true});
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_m_autoshop_01"), WSPedPos);
@@ -292,7 +291,7 @@ namespace Quaveria
         /// </summary>
         private void ReturnChopshop()
         {
-            Function.Call((Hash)0x80E4A6EDDB0BE8D9, new InputArgument[]{true});
+            Function.Call((Hash)0x80E4A6EDDB0BE8D9, true);
 
             // Main Peds
             HQPed = World.CreatePed(new Model("s_m_m_autoshop_01"), CSPed1);
@@ -509,11 +508,11 @@ namespace Quaveria
         /// </summary>
         private void Print(string text, int time = 2000)
         {
-            Function.Call((Hash)0xB87A37EEB7FAA67D, new InputArgument[] { "STRING" });
-            Function.Call((Hash)0x6C188BE134E074AA, new InputArgument[]{text});
+            Function.Call((Hash)0xB87A37EEB7FAA67D, "STRING");
+            Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, text);
             // The time is in milliseconds, so the default of 2000 shows the message for two
             // seconds.
-            Function.Call((Hash)0x9D77056A530643F6, new InputArgument[]{time, 1});
+            Function.Call((Hash)0x9D77056A530643F6, time, 1);
         }
         /// <summary>
         /// Pays the player by adding the amount to the cash stat of whichever character model is
@@ -521,34 +520,21 @@ namespace Quaveria
         /// </summary>
         private void AddCash(int amount)
         {
-            string format = "SP{0}_TOTAL_CASH";
-            string statName;
             // The stat name follows the player model: player_zero gives 0, player_one gives 1,
             // player_two gives 2, and any other model falls back to 0, so player_one is paid into
             // "SP1_TOTAL_CASH".
-            statName = String.Format(format, Game.Player.Character.Model.Hash == new Model("player_zero").Hash ? 0 : (Game.Player.Character.Model.Hash == new Model("player_one").Hash ? 1 : (Game.Player.Character.Model.Hash == new Model("player_two").Hash ? 2 : 0)));
-            int statHash = Function.Call<int>((Hash)0xD24D37CC275948CC, new InputArgument[] {
-                statName
-            });
-            int current_value = 0;
+            string statName = String.Format("SP{0}_TOTAL_CASH", Game.Player.Character.Model.Hash == new Model("player_zero").Hash ? 0 : (Game.Player.Character.Model.Hash == new Model("player_one").Hash ? 1 : (Game.Player.Character.Model.Hash == new Model("player_two").Hash ? 2 : 0)));
+            int statHash = Function.Call<int>((Hash)0xD24D37CC275948CC, statName);
             OutputArgument arg = new OutputArgument();
             // The current total is read first and the new total written back after, so the amount
             // is added to the balance rather than replacing it; a negative amount lowers the
             // balance.
-            Function.Call<bool>((Hash)0x767FBC2AC802EF3D, new InputArgument[] {
-                statHash
-                , arg
-                , -1
-            });
-            current_value = arg.GetResult<int>();
+            Function.Call<bool>((Hash)0x767FBC2AC802EF3D, statHash, arg, -1);
+            int current_value = arg.GetResult<int>();
             // The sum uses default unchecked int arithmetic, so a total past int.MaxValue wraps to
             // a negative value instead of throwing.
             current_value += amount;
-            Function.Call((Hash)0xB3271D7AB655B441, new InputArgument[] {
-                statHash
-                , current_value
-                , true
-            });
+            Function.Call((Hash)0xB3271D7AB655B441, statHash, current_value, true);
         }
     }
 }

@@ -20,7 +20,6 @@ namespace Quaveria
             if (e.KeyCode == Globals.Start_Mod)
             {
                 Ped Player = Game.Player.Character;
-                Vehicle PlayerVeh = Player.CurrentVehicle;
                 // Model hash of the player's own character, read before the player is moved. It is
                 // only used further down, in the companion setup.
                 int VehHash = Function.Call<int>(Hash.GET_ENTITY_MODEL, Player);

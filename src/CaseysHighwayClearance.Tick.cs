@@ -17,8 +17,6 @@ namespace Quaveria
     {
     		
 			Ped player = Game.Player.Character;
-			Vehicle currentVeh = player.CurrentVehicle;
-			Vehicle veh = World.GetClosestVehicle(DropOff1, 5f);
     		 if (  ModOn)
     		 {
 	   		 	    // Called on every tick while ModOn is true, so whatever it sets is reapplied
@@ -52,7 +50,7 @@ namespace Quaveria
 		                else
 		                {
 				   			Function.Call((Hash)0x25FBB336DF1804CB, "STRING");
-		                	Function.Call((Hash)0x6C188BE134E074AA,  statusText1);
+		                	Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME,  statusText1);
 		                }
 						// Sets the position in screen fractions: 0 from the left and 0.78 down
 						// from the top.
