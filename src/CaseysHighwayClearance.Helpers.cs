@@ -20,7 +20,7 @@ namespace Quaveria
         /// Removes the companion dog, but only when the companion option is on and the dog still
         /// exists.
         /// </summary>
-        private void Dog()
+        private void RemoveDog()
         {
             if (Globals.Companion && Dog1.Exists())
                 Dog1.Delete();
@@ -98,7 +98,7 @@ namespace Quaveria
             Driver_Blip = driver.AddBlip();
             Driver_Blip.Color = BlipColor.Yellow;
 
-            float rate = 1f;
+            float radius = 1f;
             float tow_speed = 3f;
             // Only a vehicle within 5 units of DropOff1a is picked up, so the delivered vehicle
             // has to be left on that pad.
@@ -109,8 +109,8 @@ namespace Quaveria
             ProcessTask = new TaskSequence();
             // The mid point comes before the end point, so the vehicle is steered through MidMark
             // instead of driving straight to EndPoint.
-            ProcessTask.AddTask.DriveTo(veh, MidMark, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, EndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, MidMark, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, EndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }
@@ -147,15 +147,15 @@ namespace Quaveria
             Driver_Blip = driver.AddBlip();
             Driver_Blip.Color = BlipColor.Yellow;
 
-            float rate = 1f;
+            float radius = 1f;
             float tow_speed = 3f;
             // The pound, scrapyard, private yard, workshop and chop shop searches use a 10-unit
             // radius, twice that of the export pad.
             Vehicle veh = World.GetClosestVehicle(poundProPoint, 10f);
 
             ProcessTask = new TaskSequence();
-            ProcessTask.AddTask.DriveTo(veh, poundMidPoint, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, poundEndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, poundMidPoint, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, poundEndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }
@@ -191,13 +191,13 @@ namespace Quaveria
             Driver_Blip = driver.AddBlip();
             Driver_Blip.Color = BlipColor.Yellow;
 
-            float rate = 1f;
+            float radius = 1f;
             float tow_speed = 3f;
             Vehicle veh = World.GetClosestVehicle(scrapProPoint, 10f);
 
             ProcessTask = new TaskSequence();
-            ProcessTask.AddTask.DriveTo(veh, scrapMidPoint, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, scrapEndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, scrapMidPoint, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, scrapEndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }
@@ -233,13 +233,13 @@ namespace Quaveria
             Driver_Blip = driver.AddBlip();
             Driver_Blip.Color = BlipColor.Yellow;
 
-            float rate = 1f;
+            float radius = 1f;
             float tow_speed = 3f;
             Vehicle veh = World.GetClosestVehicle(privateProPoint, 10f);
 
             ProcessTask = new TaskSequence();
-            ProcessTask.AddTask.DriveTo(veh, privateMidPoint, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, privateEndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, privateMidPoint, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, privateEndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }
@@ -275,13 +275,13 @@ namespace Quaveria
             Driver_Blip = driver.AddBlip();
             Driver_Blip.Color = BlipColor.Yellow;
 
-            float rate = 1f;
+            float radius = 1f;
             float tow_speed = 3f;
             Vehicle veh = World.GetClosestVehicle(WSProPoint, 10f);
 
             ProcessTask = new TaskSequence();
-            ProcessTask.AddTask.DriveTo(veh, WSMidPoint, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, WSEndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, WSMidPoint, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, WSEndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }
@@ -318,13 +318,13 @@ namespace Quaveria
             Driver_Blip.Color = BlipColor.Yellow;
 
             // The chop shop drive uses 4 and 2 here, where every other park method uses 1 and 3.
-            float rate = 4f;
+            float radius = 4f;
             float tow_speed = 2f;
             Vehicle veh = World.GetClosestVehicle(CSProPoint, 10f);
 
             ProcessTask = new TaskSequence();
-            ProcessTask.AddTask.DriveTo(veh, CSMidPoint, rate, tow_speed, 8);
-            ProcessTask.AddTask.DriveTo(veh, CSEndPoint, rate, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, CSMidPoint, radius, tow_speed, 8);
+            ProcessTask.AddTask.DriveTo(veh, CSEndPoint, radius, tow_speed, 8);
 
             driver.Task.PerformSequence(ProcessTask);
         }

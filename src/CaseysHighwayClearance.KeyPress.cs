@@ -22,7 +22,7 @@ namespace Quaveria
                 Ped Player = Game.Player.Character;
                 // Model hash of the player's own character, read before the player is moved. It is
                 // only used further down, in the companion setup.
-                int VehHash = Function.Call<int>(Hash.GET_ENTITY_MODEL, Player);
+                int PlayerModelHash = Function.Call<int>(Hash.GET_ENTITY_MODEL, Player);
 
                 // Enabling needs the mod to be off and the player on foot. Pressing the key again
                 // while on foot falls through to the disable branch below.
@@ -203,8 +203,8 @@ namespace Quaveria
                         // The dog cannot be killed, so it stays with the player for the whole
                         // session.
                         Dog1.IsInvincible = true;
-                        Function.Call(Hash.SET_RAGDOLL_BLOCKING_FLAGS, Dog1, VehHash);
-                        Function.Call(Hash.SET_PED_RESET_FLAG, Dog1, VehHash);
+                        Function.Call(Hash.SET_RAGDOLL_BLOCKING_FLAGS, Dog1, PlayerModelHash);
+                        Function.Call(Hash.SET_PED_RESET_FLAG, Dog1, PlayerModelHash);
                         Function.Call(Hash.SET_PED_CAN_RAGDOLL, Dog1, 100);
                         // Both the dog and the player get a maximum health of 5000.
                         Function.Call(Hash.SET_PED_MAX_HEALTH, Dog1, 5000, 0);
@@ -500,8 +500,8 @@ namespace Quaveria
                     // Clearing JOBS_Preped leaves no selector position set. The next enable sets
                     // it again.
                     JOBS_Preped     = false;
-                    // Dog() runs on every disable, whether or not the companion option is on.
-                    Dog();
+                    // RemoveDog() runs on every disable, whether or not the companion option is on.
+                    RemoveDog();
                     Print("CHC Mod Disabled", 4500);
                 }
             }
@@ -855,16 +855,16 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    // Job1 and J1B are shared by all 50 jobs. Starting any job reassigns them to
-                    // the new car and its blip.
-                    Job1 = World.CreateVehicle(new Model("FELTZER2"), Job1Start);
+                    // JobVehicle and JobBlip are shared by all 50 jobs. Starting any job reassigns
+                    // them to the new car and its blip.
+                    JobVehicle = World.CreateVehicle(new Model("FELTZER2"), Job1Start);
 
-                    Job1.Heading   = 59.466f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
+                    JobVehicle.Heading = 59.466f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
                     // ShowRoute draws the route to the job car, so the player can drive straight
                     // to it.
-                    J1B.ShowRoute  = true;
+                    JobBlip.ShowRoute  = true;
 
                     // Clearing _Preped means a second Start_Work press does not match any branch,
                     // so the same job is not spawned twice. It also leaves the selector with no
@@ -886,12 +886,12 @@ namespace Quaveria
                     
                     // Each job spawns its own model. The model string passed to CreateVehicle
                     // sometimes differs from the name shown in the selector text.
-                    Job1 = World.CreateVehicle(new Model("COMET2"), Job2Start);
+                    JobVehicle = World.CreateVehicle(new Model("COMET2"), Job2Start);
                    
-                    Job1.Heading   = 239.955f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 239.955f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB2_Preped     = false;
                     JB2            = true;
@@ -904,12 +904,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
                     
-                    Job1 = World.CreateVehicle(new Model("COQUETTE"), Job3Start);
+                    JobVehicle = World.CreateVehicle(new Model("COQUETTE"), Job3Start);
 
-                    Job1.Heading   = 148.951f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 148.951f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB3_Preped     = false;
                     JB3            = true;
@@ -922,12 +922,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("ORACLE2"), Job4Start);
+                    JobVehicle = World.CreateVehicle(new Model("ORACLE2"), Job4Start);
 
-                    Job1.Heading   = 288.734f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 288.734f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB4_Preped     = false;
                     JB4            = true;
@@ -940,12 +940,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("STINGERGT"), Job5Start);
+                    JobVehicle = World.CreateVehicle(new Model("STINGERGT"), Job5Start);
 
-                    Job1.Heading   = 57.521f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 57.521f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB5_Preped     = false;
                     JB5            = true;
@@ -958,12 +958,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("MINIVAN"), Job6Start);
+                    JobVehicle = World.CreateVehicle(new Model("MINIVAN"), Job6Start);
                    
-                    Job1.Heading   = 175.066f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 175.066f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB6_Preped     = false;
                     JB6            = true;
@@ -976,12 +976,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("GAUNTLET2"), Job7Start);
+                    JobVehicle = World.CreateVehicle(new Model("GAUNTLET2"), Job7Start);
 
-                    Job1.Heading   = 214.764f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 214.764f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                    
                     JB7_Preped     = false;
                     JB7            = true;
@@ -994,12 +994,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("INFERNUS"), Job8Start);
+                    JobVehicle = World.CreateVehicle(new Model("INFERNUS"), Job8Start);
 
-                    Job1.Heading   = 92.082f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 92.082f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB8_Preped     = false;
                     JB8            = true;
@@ -1012,12 +1012,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
                    
-                    Job1 = World.CreateVehicle(new Model("ZTYPE"), Job9Start);
+                    JobVehicle = World.CreateVehicle(new Model("ZTYPE"), Job9Start);
                     
-                    Job1.Heading   = 20.381f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 20.381f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB9_Preped     = false;
                     JB9            = true;
@@ -1030,12 +1030,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("SENTINEL"), Job10Start);
+                    JobVehicle = World.CreateVehicle(new Model("SENTINEL"), Job10Start);
 
-                    Job1.Heading   = 247.336f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 247.336f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB10_Preped    = false;
                     JB10           = true;
@@ -1048,12 +1048,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("JESTER2"), Job11Start);
+                    JobVehicle = World.CreateVehicle(new Model("JESTER2"), Job11Start);
 
-                    Job1.Heading   = 76.788f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 76.788f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB11_Preped    = false;
                     JB11           = true;
@@ -1066,12 +1066,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("JB700"), Job12Start);
+                    JobVehicle = World.CreateVehicle(new Model("JB700"), Job12Start);
 
-                    Job1.Heading   = 206.799f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 206.799f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB12_Preped    = false;
                     JB12           = true;
@@ -1084,12 +1084,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
                     
-                    Job1 = World.CreateVehicle(new Model("BALLER2"), Job13Start);
+                    JobVehicle = World.CreateVehicle(new Model("BALLER2"), Job13Start);
 
-                    Job1.Heading   = 71.349f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 71.349f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB13_Preped    = false;
                     JB13           = true;
@@ -1102,12 +1102,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("BLISTA"), Job14Start);
+                    JobVehicle = World.CreateVehicle(new Model("BLISTA"), Job14Start);
 
-                    Job1.Heading   = 150.149f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 150.149f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB14_Preped    = false;
                     JB14           = true;
@@ -1120,12 +1120,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("CHEETAH"), Job15Start);
+                    JobVehicle = World.CreateVehicle(new Model("CHEETAH"), Job15Start);
 
-                    Job1.Heading   = 318.049f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 318.049f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                     
                     JB15_Preped    = false;
                     JB15           = true;
@@ -1138,12 +1138,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("KHAMELION"), Job16Start);
+                    JobVehicle = World.CreateVehicle(new Model("KHAMELION"), Job16Start);
                     
-                    Job1.Heading   = 309.847f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 309.847f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                     
                     JB16_Preped    = false;
                     JB16           = true;
@@ -1156,12 +1156,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("STINGER"), Job17Start);
+                    JobVehicle = World.CreateVehicle(new Model("STINGER"), Job17Start);
 
-                    Job1.Heading   = 166.226f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 166.226f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB17_Preped    = false;
                     JB17           = true;
@@ -1174,12 +1174,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("RHAPSODY"), Job18Start);
+                    JobVehicle = World.CreateVehicle(new Model("RHAPSODY"), Job18Start);
 
-                    Job1.Heading   = 81.421f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 81.421f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB18_Preped    = false;
                     JB18           = true;
@@ -1192,12 +1192,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("FUGITIVE"), Job19Start);
+                    JobVehicle = World.CreateVehicle(new Model("FUGITIVE"), Job19Start);
 
-                    Job1.Heading   = 338.032f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 338.032f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB19_Preped    = false;
                     JB19           = true;
@@ -1210,12 +1210,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("EXEMPLAR"), Job20Start);
+                    JobVehicle = World.CreateVehicle(new Model("EXEMPLAR"), Job20Start);
 
-                    Job1.Heading   = 264.929f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 264.929f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB20_Preped    = false;
                     JB20           = true;
@@ -1228,12 +1228,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("BUCCANEER"), Job21Start);
+                    JobVehicle = World.CreateVehicle(new Model("BUCCANEER"), Job21Start);
 
-                    Job1.Heading   = 328.554f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 328.554f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB21_Preped    = false;
                     JB21           = true;
@@ -1246,12 +1246,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("BENSON"), Job22Start);
+                    JobVehicle = World.CreateVehicle(new Model("BENSON"), Job22Start);
 
-                    Job1.Heading   = 69.694f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 69.694f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB22_Preped    = false;
                     JB22           = true;
@@ -1264,12 +1264,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("PHOENIX"), Job23Start);
+                    JobVehicle = World.CreateVehicle(new Model("PHOENIX"), Job23Start);
 
-                    Job1.Heading   = 7.723f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 7.723f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB23_Preped    = false;
                     JB23           = true;
@@ -1282,12 +1282,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("ENTITYXF"), Job24Start);
+                    JobVehicle = World.CreateVehicle(new Model("ENTITYXF"), Job24Start);
 
-                    Job1.Heading   = 199.054f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 199.054f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                    
                     JB24_Preped    = false;
                     JB24           = true;
@@ -1300,12 +1300,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("PANTO"), Job25Start);
+                    JobVehicle = World.CreateVehicle(new Model("PANTO"), Job25Start);
 
-                    Job1.Heading   = 295.413f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 295.413f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB25_Preped    = false;
                     JB25           = true;
@@ -1318,12 +1318,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("DOMINATOR"), Job26Start);
+                    JobVehicle = World.CreateVehicle(new Model("DOMINATOR"), Job26Start);
 
-                    Job1.Heading   = 139.935f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 139.935f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB26_Preped    = false;
                     JB26           = true;
@@ -1336,12 +1336,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("SULTAN"), Job27Start);
+                    JobVehicle = World.CreateVehicle(new Model("SULTAN"), Job27Start);
 
-                    Job1.Heading   = 233.919f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 233.919f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB27_Preped    = false;
                     JB27           = true;
@@ -1354,12 +1354,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("VOODOO2"), Job28Start);
+                    JobVehicle = World.CreateVehicle(new Model("VOODOO2"), Job28Start);
 
-                    Job1.Heading   = 71.287f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 71.287f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB28_Preped    = false;
                     JB28           = true;
@@ -1372,12 +1372,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("TURISMOR"), Job29Start);
+                    JobVehicle = World.CreateVehicle(new Model("TURISMOR"), Job29Start);
 
-                    Job1.Heading   = 160.721f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 160.721f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB29_Preped    = false;
                     JB29           = true;
@@ -1390,12 +1390,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("PIGALLE"), Job30Start);
+                    JobVehicle = World.CreateVehicle(new Model("PIGALLE"), Job30Start);
 
-                    Job1.Heading   = 200.434f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 200.434f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB30_Preped    = false;
                     JB30           = true;
@@ -1408,12 +1408,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("MANANA"), Job31Start);
+                    JobVehicle = World.CreateVehicle(new Model("MANANA"), Job31Start);
 
-                    Job1.Heading   = 1.358f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 1.358f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB31_Preped    = false;
                     JB31           = true;
@@ -1426,12 +1426,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("SCHWARZER"), Job32Start);
+                    JobVehicle = World.CreateVehicle(new Model("SCHWARZER"), Job32Start);
 
-                    Job1.Heading   = 147.007f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 147.007f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                    
                     JB32_Preped    = false;
                     JB32           = true;
@@ -1444,12 +1444,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("PEYOTE"), Job33Start);
+                    JobVehicle = World.CreateVehicle(new Model("PEYOTE"), Job33Start);
 
-                    Job1.Heading   = 104.096f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 104.096f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
                     
                     JB33_Preped    = false;
                     JB33           = true;
@@ -1462,12 +1462,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("FUSILADE"), Job34Start);
+                    JobVehicle = World.CreateVehicle(new Model("FUSILADE"), Job34Start);
 
-                    Job1.Heading   = 92.558f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 92.558f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB34_Preped    = false;
                     JB34           = true;
@@ -1480,12 +1480,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("FUROREGT"), Job35Start);
+                    JobVehicle = World.CreateVehicle(new Model("FUROREGT"), Job35Start);
 
-                    Job1.Heading   = 220.640f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 220.640f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB35_Preped    = false;
                     JB35           = true;
@@ -1498,12 +1498,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
                     
-                    Job1 = World.CreateVehicle(new Model("SABREGT"), Job36Start);
+                    JobVehicle = World.CreateVehicle(new Model("SABREGT"), Job36Start);
 
-                    Job1.Heading   = 271.752f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 271.752f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB36_Preped    = false;
                     JB36           = true;
@@ -1516,12 +1516,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("MONROE"), Job37Start);
+                    JobVehicle = World.CreateVehicle(new Model("MONROE"), Job37Start);
 
-                    Job1.Heading   = 184.400f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 184.400f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB37_Preped    = false;
                     JB37           = true;
@@ -1534,12 +1534,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("COGCABRIO"), Job38Start);
+                    JobVehicle = World.CreateVehicle(new Model("COGCABRIO"), Job38Start);
 
-                    Job1.Heading   = 228.468f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 228.468f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB38_Preped    = false;
                     JB38           = true;
@@ -1552,12 +1552,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("ADDER"), Job39Start);
+                    JobVehicle = World.CreateVehicle(new Model("ADDER"), Job39Start);
 
-                    Job1.Heading   = 30.423f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 30.423f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB39_Preped    = false;
                     JB39           = true;
@@ -1570,12 +1570,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("DUKES"), Job40Start);
+                    JobVehicle = World.CreateVehicle(new Model("DUKES"), Job40Start);
 
-                    Job1.Heading   = 150.736f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 150.736f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB40_Preped    = false;
                     JB40           = true;
@@ -1588,12 +1588,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("HABANERO"), Job41Start);
+                    JobVehicle = World.CreateVehicle(new Model("HABANERO"), Job41Start);
 
-                    Job1.Heading   = 291.889f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 291.889f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB41_Preped    = false;
                     JB41           = true;
@@ -1606,12 +1606,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("F620"), Job42Start);
+                    JobVehicle = World.CreateVehicle(new Model("F620"), Job42Start);
 
-                    Job1.Heading   = 128.954f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 128.954f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB42_Preped    = false;
                     JB42           = true;
@@ -1624,12 +1624,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("FUTO"), Job43Start);
+                    JobVehicle = World.CreateVehicle(new Model("FUTO"), Job43Start);
 
-                    Job1.Heading   = 134.386f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 134.386f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB43_Preped    = false;
                     JB43           = true;
@@ -1642,12 +1642,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("BULLET"), Job44Start);
+                    JobVehicle = World.CreateVehicle(new Model("BULLET"), Job44Start);
 
-                    Job1.Heading   = 315.966f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 315.966f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB44_Preped    = false;
                     JB44           = true;
@@ -1660,12 +1660,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("SUPERD"), Job45Start);
+                    JobVehicle = World.CreateVehicle(new Model("SUPERD"), Job45Start);
 
-                    Job1.Heading   = 50.094f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 50.094f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB45_Preped    = false;
                     JB45           = true;
@@ -1678,12 +1678,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("ALPHA"), Job46Start);
+                    JobVehicle = World.CreateVehicle(new Model("ALPHA"), Job46Start);
 
-                    Job1.Heading   = 181.291f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 181.291f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB46_Preped    = false;
                     JB46           = true;
@@ -1696,12 +1696,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("TORNADO"), Job47Start);
+                    JobVehicle = World.CreateVehicle(new Model("TORNADO"), Job47Start);
 
-                    Job1.Heading   = 249.108f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 249.108f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB47_Preped    = false;
                     JB47           = true;
@@ -1714,12 +1714,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("CARBONIZZARE"), Job48Start);
+                    JobVehicle = World.CreateVehicle(new Model("CARBONIZZARE"), Job48Start);
 
-                    Job1.Heading   = 333.208f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 333.208f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB48_Preped    = false;
                     JB48           = true;
@@ -1732,12 +1732,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("MASSACRO2"), Job49Start);
+                    JobVehicle = World.CreateVehicle(new Model("MASSACRO2"), Job49Start);
 
-                    Job1.Heading   = 300.858f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 300.858f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB49_Preped    = false;
                     JB49           = true;
@@ -1750,12 +1750,12 @@ namespace Quaveria
                     Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, true);
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", 0);
 
-                    Job1 = World.CreateVehicle(new Model("RUINER"), Job50Start);
+                    JobVehicle = World.CreateVehicle(new Model("RUINER"), Job50Start);
 
-                    Job1.Heading   = 176.126f;
-                    J1B            = Job1.AddBlip();
-                    J1B.Color      = BlipColor.Yellow;
-                    J1B.ShowRoute  = true;
+                    JobVehicle.Heading = 176.126f;
+                    JobBlip            = JobVehicle.AddBlip();
+                    JobBlip.Color      = BlipColor.Yellow;
+                    JobBlip.ShowRoute  = true;
 
                     JB50_Preped    = false;
                     JB50           = true;

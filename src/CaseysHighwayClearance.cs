@@ -33,7 +33,7 @@ namespace Quaveria
 		private Ped iratePed1;
 		private Ped iratePed2;
 		
-		private Vehicle Job1;
+		private Vehicle JobVehicle;
 		
 		/// <summary>
 		/// A string field starts null, not empty, until text is assigned.
@@ -315,7 +315,7 @@ namespace Quaveria
 		/// </summary>
 		private Blip Driver_Blip;
 		
-		private Blip J1B;
+		private Blip JobBlip;
 		/// <summary>
 		/// Each ConeNProp here pairs by number with the ConeN position declared above, for Cone1 to
 		/// Cone10. Changing the count of one list means changing the other to match.
