@@ -6,24 +6,13 @@ using GTA.Math;
 
 namespace Quaveria
 {
-    public partial class CaseysHighwayClearance : GTA.Script
+    public partial class CaseysHighwayClearance : Script
     {
-		/// <summary>
-		/// A reference field that stays null until it is assigned.
-		/// </summary>
 		private TaskSequence ProcessTask;
 		
-		/// <summary>
-		/// Both toggles start false, so the add-on begins with the mod and the menu off until code
-		/// sets them.
-		/// </summary>
 		private bool ModOn;
 		private bool MenuOn;
 		
-		/// <summary>
-		/// The Ped and Vehicle fields below are null until spawned or assigned. Code that touches
-		/// them has to cope with a null reference, and with one whose game entity no longer exists.
-		/// </summary>
 		private Ped HQPed;
 		private Ped driver;
 		private Vehicle Tow1;
@@ -35,9 +24,6 @@ namespace Quaveria
 		
 		private Vehicle JobVehicle;
 		
-		/// <summary>
-		/// A string field starts null, not empty, until text is assigned.
-		/// </summary>
 		private string statusText1;
 		private bool statusTextGxtEntry;
 		
@@ -148,15 +134,7 @@ namespace Quaveria
 		private OutputArgument argOne50 = new OutputArgument();
 		private OutputArgument argTwo50 = new OutputArgument();
 		
-		/// <summary>
-		/// Every Vector3 here starts at the origin (0, 0, 0). Code that reads a position before it
-		/// has been assigned will place or test things at the world origin rather than failing.
-		/// </summary>
 		private Vector3 PPos = new Vector3(0, 0, 0);
-		/// <summary>
-		/// This is a Vector2, unlike the Vector3 positions around it, so it carries only two
-		/// components and no height.
-		/// </summary>
 		private Vector2 TruckStartEnd = new Vector2(0, 0);
 		private Vector3 TruckStart = new Vector3(0, 0, 0);
 		private Vector3 DogStart = new Vector3(0, 0, 0);
@@ -249,7 +227,7 @@ namespace Quaveria
 		
 		/// <summary>
 		/// Job1Start to Job50Start give one start position per job number. Job 2 also has two extra
-		/// ped positions. All fifty keep the origin value until they are set.
+		/// ped positions.
 		/// </summary>
 		private Vector3 Job1Start = new Vector3(0, 0, 0);
 		private Vector3 Job2Start = new Vector3(0, 0, 0);
@@ -304,15 +282,8 @@ namespace Quaveria
 		private Vector3 Job49Start = new Vector3(0, 0, 0);
 		private Vector3 Job50Start = new Vector3(0, 0, 0);
 		
-		/// <summary>
-		/// A bool field starts false, so the jobs count as not prepared until code sets this flag.
-		/// </summary>
 		private bool JOBS_Preped;
 		
-		/// <summary>
-		/// Blip fields stay null until a blip is created. Removing or reading one before then means
-		/// working with a null reference.
-		/// </summary>
 		private Blip Driver_Blip;
 		
 		private Blip JobBlip;
@@ -333,10 +304,6 @@ namespace Quaveria
 		private Prop DropOffProp;
 		private Prop DropOffProp1;
 		
-		/// <summary>
-		/// The prop fields start null. Any cleanup that deletes them has to skip the ones never
-		/// created.
-		/// </summary>
 		private Prop poundProp1;
 		private Prop poundProp2;
 		private Prop ScrapProp1;
@@ -385,10 +352,6 @@ namespace Quaveria
 		private bool JB1_Collect;
 		private bool JB1_Complete;
 		
-		/// <summary>
-		/// The UIContainer stays null until it is built. Drawing it or adding to it before then
-		/// means working with a null reference.
-		/// </summary>
 		private UIContainer J1mContainer;
 		
 		
