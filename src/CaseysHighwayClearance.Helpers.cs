@@ -395,11 +395,11 @@ namespace Quaveria
         private void SpawnPound()
         {
             // Deliver Props
-            poundProp1 = World.CreateProp(new Model("prop_start_grid_01"), poundPROP1, true, true);
+            poundProp1 = World.CreateProp(new Model("prop_start_grid_01"), poundMarker1, true, true);
             poundProp1.Heading = 270.09f;
             poundProp1.FreezePosition = true;
 
-            poundProp2 = World.CreateProp(new Model("prop_start_grid_01"), poundPROP2, true, true);
+            poundProp2 = World.CreateProp(new Model("prop_start_grid_01"), poundMarker2, true, true);
             poundProp2.Heading = 88.09f;
             poundProp2.FreezePosition = true;
         }
@@ -441,11 +441,11 @@ namespace Quaveria
         /// </summary>
         private void SpawnPrivate()
         {
-            privPROP1 = World.CreateProp(new Model("prop_start_grid_01"), privatePROP1, true, true);
+            privPROP1 = World.CreateProp(new Model("prop_start_grid_01"), privateMarker1, true, true);
             privPROP1.Heading = 72.702f;
             privPROP1.FreezePosition = true;
 
-            privPROP2 = World.CreateProp(new Model("prop_start_grid_01"), privatePROP2, true, true);
+            privPROP2 = World.CreateProp(new Model("prop_start_grid_01"), privateMarker2, true, true);
             privPROP2.Heading = 246.278f;
             privPROP2.FreezePosition = true;
 
@@ -471,11 +471,11 @@ namespace Quaveria
         /// </summary>
         private void SpawnChopShop()
         {
-            chopPROP1 = World.CreateProp(new Model("prop_start_grid_01"), CSPROP1, true, true);
+            chopPROP1 = World.CreateProp(new Model("prop_start_grid_01"), CSMarker1, true, true);
             chopPROP1.Heading = 177f;
             chopPROP1.FreezePosition = true;
 
-            chopPROP2 = World.CreateProp(new Model("prop_start_grid_01"), CSPROP2, true, true);
+            chopPROP2 = World.CreateProp(new Model("prop_start_grid_01"), CSMarker2, true, true);
             chopPROP2.Heading = 1.277f;
             chopPROP2.FreezePosition = true;
 

@@ -103,11 +103,11 @@ namespace Quaveria
                     // The pound, scrap, private, chop and shop markers pass true as the third
                     // CreateProp argument, while the cones and the first two drop-off grids pass
                     // false.
-                    poundProp1 = World.CreateProp(new Model("prop_start_grid_01"), poundPROP1, true, true);
+                    poundProp1 = World.CreateProp(new Model("prop_start_grid_01"), poundMarker1, true, true);
                     poundProp1.Heading = 267.090f;
                     poundProp1.FreezePosition = true;
 
-                    poundProp2 = World.CreateProp(new Model("prop_start_grid_01"), poundPROP2, true, true);
+                    poundProp2 = World.CreateProp(new Model("prop_start_grid_01"), poundMarker2, true, true);
                     poundProp2.Heading = 88.090f;
                     poundProp2.FreezePosition = true;
 
@@ -135,11 +135,11 @@ namespace Quaveria
                     SCone4Prop.Heading = 240.751f;
                     SCone4Prop.FreezePosition = true;
 
-                    privPROP1 = World.CreateProp(new Model("prop_start_grid_01"), privatePROP1, true, true);
+                    privPROP1 = World.CreateProp(new Model("prop_start_grid_01"), privateMarker1, true, true);
                     privPROP1.Heading = 236.151f;
                     privPROP1.FreezePosition = true;
 
-                    privPROP2 = World.CreateProp(new Model("prop_start_grid_01"), privatePROP2, true, true);
+                    privPROP2 = World.CreateProp(new Model("prop_start_grid_01"), privateMarker2, true, true);
                     privPROP2.Heading = 58.36f;
                     privPROP2.FreezePosition = true;
 
@@ -159,11 +159,11 @@ namespace Quaveria
                     PCone4Prop.Heading = 240.751f;
                     PCone4Prop.FreezePosition = true;
 
-                    chopPROP1 = World.CreateProp(new Model("prop_start_grid_01"), CSPROP1, true, true);
+                    chopPROP1 = World.CreateProp(new Model("prop_start_grid_01"), CSMarker1, true, true);
                     chopPROP1.Heading = 148.135f;
                     chopPROP1.FreezePosition = true;
 
-                    chopPROP2 = World.CreateProp(new Model("prop_start_grid_01"), CSPROP2, true, true);
+                    chopPROP2 = World.CreateProp(new Model("prop_start_grid_01"), CSMarker2, true, true);
                     chopPROP2.Heading = 330.598f;
                     chopPROP2.FreezePosition = true;
 

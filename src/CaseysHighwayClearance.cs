@@ -157,8 +157,8 @@ namespace Quaveria
 		private Vector3 privateMidPoint = new Vector3(0, 0, 0);
 		private Vector3 privateEndPoint = new Vector3(0, 0, 0);
 		
-		private Vector3 privatePROP1 = new Vector3(0, 0, 0);
-		private Vector3 privatePROP2 = new Vector3(0, 0, 0);
+		private Vector3 privateMarker1 = new Vector3(0, 0, 0);
+		private Vector3 privateMarker2 = new Vector3(0, 0, 0);
 		
 		private Vector3 PCone1 = new Vector3(0, 0, 0);
 		private Vector3 PCone2 = new Vector3(0, 0, 0);
@@ -173,8 +173,8 @@ namespace Quaveria
 		private Vector3 CSMidPoint = new Vector3(0, 0, 0);
 		private Vector3 CSEndPoint = new Vector3(0, 0, 0);
 		
-		private Vector3 CSPROP1 = new Vector3(0, 0, 0);
-		private Vector3 CSPROP2 = new Vector3(0, 0, 0);
+		private Vector3 CSMarker1 = new Vector3(0, 0, 0);
+		private Vector3 CSMarker2 = new Vector3(0, 0, 0);
 		
 		private Vector3 CSCone2 = new Vector3(0, 0, 0);
 		private Vector3 CSCone3 = new Vector3(0, 0, 0);
@@ -186,8 +186,8 @@ namespace Quaveria
 		private Vector3 poundMidPoint = new Vector3(0, 0, 0);
 		private Vector3 poundEndPoint = new Vector3(0, 0, 0);
 		
-		private Vector3 poundPROP1 = new Vector3(0, 0, 0);
-		private Vector3 poundPROP2 = new Vector3(0, 0, 0);
+		private Vector3 poundMarker1 = new Vector3(0, 0, 0);
+		private Vector3 poundMarker2 = new Vector3(0, 0, 0);
 		
 		private Vector3 scrapPed1 = new Vector3(0, 0, 0);
 		private Vector3 scrapPed2 = new Vector3(0, 0, 0);
@@ -882,8 +882,8 @@ namespace Quaveria
 			privateProPoint = new Vector3(-1560.0f, -435.0f, 35.9f);
 			privateMidPoint = new Vector3(-1572.0f, -445.0f, 35.9f);
 			privateEndPoint = new Vector3(-1582.0f, -455.0f, 35.9f);
-			privatePROP1 = new Vector3(-1560.0f, -435.0f, 35.9f);
-			privatePROP2 = new Vector3(-1553.0f, -435.0f, 35.9f);
+			privateMarker1 = new Vector3(-1560.0f, -435.0f, 35.9f);
+			privateMarker2 = new Vector3(-1553.0f, -435.0f, 35.9f);
 			PCone1 = new Vector3(-1564f, -431f, 35.9f);
 			PCone2 = new Vector3(-1564f, -439f, 35.9f);
 			PCone3 = new Vector3(-1549f, -431f, 35.9f);
@@ -893,8 +893,8 @@ namespace Quaveria
 			CSProPoint = new Vector3(483.0f, -1318.0f, 29.2f);
 			CSMidPoint = new Vector3(490.0f, -1330.0f, 29.2f);
 			CSEndPoint = new Vector3(498.0f, -1340.0f, 29.2f);
-			CSPROP1 = new Vector3(483.0f, -1318.0f, 29.2f);
-			CSPROP2 = new Vector3(483.0f, -1311.0f, 29.2f);
+			CSMarker1 = new Vector3(483.0f, -1318.0f, 29.2f);
+			CSMarker2 = new Vector3(483.0f, -1311.0f, 29.2f);
 			CSCone2 = new Vector3(478.0f, -1318.0f, 29.2f);
 			CSCone3 = new Vector3(488.0f, -1318.0f, 29.2f);
 			poundPed1 = new Vector3(369.0f, -1118.0f, 29.4f);
@@ -902,8 +902,8 @@ namespace Quaveria
 			poundProPoint = new Vector3(395.0f, -1095.0f, 29.4f);
 			poundMidPoint = new Vector3(383.0f, -1105.0f, 29.4f);
 			poundEndPoint = new Vector3(373.0f, -1115.0f, 29.4f);
-			poundPROP1 = new Vector3(395.0f, -1095.0f, 29.4f);
-			poundPROP2 = new Vector3(402.0f, -1095.0f, 29.4f);
+			poundMarker1 = new Vector3(395.0f, -1095.0f, 29.4f);
+			poundMarker2 = new Vector3(402.0f, -1095.0f, 29.4f);
 			scrapPed1 = new Vector3(-496.0f, -1733.0f, 18.8f);
 			scrapPed2 = new Vector3(-488.0f, -1726.0f, 18.8f);
 			scrapProPoint = new Vector3(-470.0f, -1710.0f, 18.8f);
